@@ -1,0 +1,45 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace IXTEREN.Solnovex.Client.Models {
+    /// <summary>
+    /// Configurations of a Solnovex context.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class SolnovexConfig : IParsable 
+    {
+        /// <summary>The context, the product whose balance is checked</summary>
+        public string Context { get; set; }
+        /// <summary>The email that receives the context's notices</summary>
+        public string Email { get; set; }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::IXTEREN.Solnovex.Client.Models.SolnovexConfig CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::IXTEREN.Solnovex.Client.Models.SolnovexConfig();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"context", n => { Context = n.GetStringValue(); } },
+                {"email", n => { Email = n.GetStringValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("context", Context);
+            writer.WriteStringValue("email", Email);
+        }
+    }
+}
