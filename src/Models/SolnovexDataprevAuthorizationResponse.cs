@@ -1,4 +1,3 @@
-using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;
@@ -19,8 +18,6 @@ namespace IXTEREN.Solnovex.Client.Models {
         public string CreationStatus { get; set; }
         /// <summary>Autorizacao Dataprev id</summary>
         public string DataprevGuaranteeId { get; set; }
-        /// <summary>Last allowed day to submit a request for the desired loan</summary>
-        public Date? ExpirationDate { get; set; }
         /// <summary>The authorization unique identifier</summary>
         public string Id { get; set; }
         /// <summary>The product the authorization is for</summary>
@@ -47,7 +44,6 @@ namespace IXTEREN.Solnovex.Client.Models {
                 {"create_time", n => { CreateTime = n.GetDateTimeOffsetValue(); } },
                 {"creation_status", n => { CreationStatus = n.GetStringValue(); } },
                 {"dataprev_guarantee_id", n => { DataprevGuaranteeId = n.GetStringValue(); } },
-                {"expiration_date", n => { ExpirationDate = n.GetDateValue(); } },
                 {"id", n => { Id = n.GetStringValue(); } },
                 {"product", n => { Product = n.GetObjectValue<global::IXTEREN.Solnovex.Client.Models.SolnovexAuthorizationProductReference>(global::IXTEREN.Solnovex.Client.Models.SolnovexAuthorizationProductReference.CreateFromDiscriminatorValue); } },
                 {"taxpayer_id", n => { TaxpayerId = n.GetStringValue(); } },
@@ -65,7 +61,6 @@ namespace IXTEREN.Solnovex.Client.Models {
             writer.WriteDateTimeOffsetValue("create_time", CreateTime);
             writer.WriteStringValue("creation_status", CreationStatus);
             writer.WriteStringValue("dataprev_guarantee_id", DataprevGuaranteeId);
-            writer.WriteDateValue("expiration_date", ExpirationDate);
             writer.WriteStringValue("id", Id);
             writer.WriteObjectValue<global::IXTEREN.Solnovex.Client.Models.SolnovexAuthorizationProductReference>("product", Product);
             writer.WriteStringValue("taxpayer_id", TaxpayerId);
