@@ -33,6 +33,7 @@ public static class StubApp
             ["parametrosApi"] = new JsonObject { ["urlApi"] = $"{req.Scheme}://{req.Host}" },
         }));
         MapCreditPerson(app, stores["esteira"] = new());
+        Applications.Map(app, stores["applications"] = new());
         return app;
     }
 
