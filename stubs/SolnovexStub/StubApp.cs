@@ -34,6 +34,7 @@ public static class StubApp
         }));
         MapCreditPerson(app, stores["esteira"] = new());
         Applications.Map(app, stores["applications"] = new());
+        Authorizations.Map(app, stores["consents"] = new(), stores["authorizations"] = new());
         return app;
     }
 
