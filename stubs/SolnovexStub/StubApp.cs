@@ -35,6 +35,7 @@ public static class StubApp
         MapCreditPerson(app, stores["esteira"] = new());
         Applications.Map(app, stores["applications"] = new());
         Authorizations.Map(app, stores["consents"] = new(), stores["authorizations"] = new());
+        Webhooks.Map(app, stores["notifications"] = new(), stores["webhookSubscriptions"] = new());
         return app;
     }
 
