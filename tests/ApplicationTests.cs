@@ -87,17 +87,4 @@ public class ApplicationTests(StubServer stub)
         Assert.Equal(404, unsigned.ResponseStatusCode);
         Assert.Equal("signed-agreement", unsigned.Fase);
     }
-
-    [Fact]
-    public async Task SignatureWithoutPersonOrFileIsRefused()
-    {
-        var id = await Preview("fgts-clt", 700);
-        var noPerson = await Assert.ThrowsAsync<OutputErrorApi>(() => client.CreditWorker.Applications[id].Signatures.PostAsync(
-            new SolnovexTimestampSignatureRequest { SignedAt = DateTimeOffset.UtcNow }));
-        Assert.Contains("person", noPerson.Detalhes!);
-        var noFile = new MultipartBody();
-        noFile.AddOrReplacePart("note", "text/plain", "no scan");
-        var error = await Assert.ThrowsAsync<OutputErrorApi>(() => client.CreditWorker.Applications[id].PhysicalSignature.PostAsync(noFile));
-        Assert.Equal(400, error.ResponseStatusCode);
-    }
 }

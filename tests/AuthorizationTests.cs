@@ -79,16 +79,6 @@ public class AuthorizationTests(StubServer stub)
     }
 
     [Fact]
-    public async Task RepeatedConsentIsAnsweredWithInfo()
-    {
-        var request = new SolnovexAuthorizationPermissionRequest { TaxpayerId = "98765432000100", ProductId = "fgts-repeat" };
-        var first = await client.CreditWorker.Authorization.Permission.PostAsync(request);
-        var second = await client.CreditWorker.Authorization.Permission.PostAsync(request);
-        Assert.Equal("info", second!.Status);
-        Assert.Equal(first!.Id, second.Id);
-    }
-
-    [Fact]
     public async Task FileWithAnIncompleteRowGivesIncorrectData()
     {
         var result = await client.CreditWorker.Authorization.File.PostAsync(

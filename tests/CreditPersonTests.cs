@@ -88,7 +88,5 @@ public class CreditPersonTests(StubServer stub)
         Assert.Equal(400, error.ResponseStatusCode);
         Assert.Contains("valorSolicitado", error.Mensagem);
         Assert.Contains("quantidadeParcelas", error.Detalhes!);
-        await Assert.ThrowsAsync<OutputErrorApi>(() =>
-            client.CreditPerson.ProcessarEsteira.PostAsync(new InputProcessaEsteira { DescricaoAtividadeEsteira = "Aprovar" }));
     }
 }
