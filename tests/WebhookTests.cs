@@ -19,11 +19,7 @@ public class WebhookTests(StubServer stub)
     static async Task<JsonElement> Json(Stream? body) => (await JsonDocument.ParseAsync(body!)).RootElement;
 
     static async Task<int> NotificationCount(SolnovexApiClient client) =>
-        (await client.Hc.GetAsync()).Checks!.Single(c => c.Key == "notifications").Data.AdditionalData["count"] switch
-        {
-            UntypedInteger i => i.GetValue(),
-            var other => Convert.ToInt32(other),
-        };
+        Convert.ToInt32((await client.Hc.GetAsync()).Checks!.Single(c => c.Key == "notifications").Data.AdditionalData["count"]);
 
     [Fact]
     public async Task NotificationsAreAcknowledgedWithTheirContextAndKeys()
