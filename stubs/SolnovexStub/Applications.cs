@@ -69,7 +69,7 @@ public static class Applications
     }
 
     static IResult Find(List<JsonObject> applications, string id, Func<JsonObject, IResult> answer) =>
-        applications.FirstOrDefault(a => Str(a["id"]) == id) is JsonObject a
+        ById(applications, id) is JsonObject a
             ? answer(a)
             : Error(404, $"aplicacao {id} nao encontrada", "applications", id);
 

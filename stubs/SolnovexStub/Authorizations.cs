@@ -112,7 +112,7 @@ public static class Authorizations
         }));
         app.MapPut(qualifications + "/{qualificationId}/qualify", async (string productId, string qualificationId, HttpRequest req) =>
         {
-            if (OfProduct(authorizations, productId).FirstOrDefault(a => Str(a["id"]) == qualificationId) is not JsonObject a)
+            if (ById(OfProduct(authorizations, productId), qualificationId) is not JsonObject a)
                 return Error(404, $"qualificacao {qualificationId} nao encontrada", "qualify", qualificationId);
             var b = await Body(req);
             if (b["approved"] is JsonValue v && v.TryGetValue<bool>(out var approved)) a["status"] = approved ? "approved" : "refused";

@@ -146,6 +146,9 @@ public static class StubApp
         catch (JsonException) { return new JsonObject(); }
     }
 
+    /// <summary>The stored item with that id, or null.</summary>
+    public static JsonObject? ById(IEnumerable<JsonObject> items, string id) => items.FirstOrDefault(x => Str(x["id"]) == id);
+
     public static JsonArray Array(IEnumerable<JsonNode?> items) => new(items.ToArray());
     public static double? Num(JsonNode? n) => n is JsonValue v && v.TryGetValue<double>(out var d) ? d : null;
     public static int? Int(JsonNode? n) => n is JsonValue v && v.TryGetValue<int>(out var i) ? i : null;

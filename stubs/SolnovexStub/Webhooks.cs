@@ -50,10 +50,10 @@ public static class Webhooks
             return Replace(s, b);
         });
         app.MapPut(list + "/{webhookId}", async (string webhookId, HttpRequest req) =>
-            Find(subscriptions, webhookId) is JsonObject s ? Replace(s, await Body(req)) : Unknown(webhookId));
+            ById(subscriptions, webhookId) is JsonObject s ? Replace(s, await Body(req)) : Unknown(webhookId));
         app.MapDelete(list + "/{webhookId}", (string webhookId) =>
         {
-            if (Find(subscriptions, webhookId) is not JsonObject s) return Unknown(webhookId);
+            if (ById(subscriptions, webhookId) is not JsonObject s) return Unknown(webhookId);
             subscriptions.Remove(s);
             return Results.NoContent();
         });
@@ -61,8 +61,6 @@ public static class Webhooks
 
     static HashSet<string> EventTypes(JsonObject o) =>
         (o["event_types"] as JsonArray)?.Select(Str).OfType<string>().ToHashSet() ?? [];
-
-    static JsonObject? Find(List<JsonObject> subscriptions, string id) => subscriptions.FirstOrDefault(s => Str(s["id"]) == id);
 
     static IResult Unknown(string id) => Error(404, $"assinatura {id} nao encontrada", "webhook-subscriptions", id);
 
