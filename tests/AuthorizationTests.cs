@@ -59,6 +59,8 @@ public class AuthorizationTests(StubServer stub)
         var pending = await requests.GetAsync();
         Assert.Equal(2, pending!.Content!.Count);
         Assert.All(pending.Content, q => Assert.Equal("pending", q.Status.Code));
+        Assert.DoesNotContain("application_id", requests.ToGetRequestInformation().URI.Query);
+        Assert.DoesNotContain("taxpayer_id", client.CreditWorker.Guarantee[product].Balance.ToGetRequestInformation().URI.Query);
 
         // Job 18: approve Ana's with a proposal number and application.
         var approved = await requests[ana.Id].Qualify.PutAsync(new SolnovexQualificationApprovalRequest

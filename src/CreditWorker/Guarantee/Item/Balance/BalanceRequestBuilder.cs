@@ -18,7 +18,7 @@ namespace IXTEREN.Solnovex.Client.CreditWorker.Guarantee.Item.Balance
         /// </summary>
         /// <param name="pathParameters">The raw url or the Url template parameters for the request.</param>
         /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
-        public BalanceRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/guarantee/{productId}/balance?taxpayer_id={taxpayer_id}", pathParameters)
+        public BalanceRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/guarantee/{productId}/balance{?taxpayer_id}", pathParameters)
         {
         }
         /// <summary>
@@ -26,7 +26,7 @@ namespace IXTEREN.Solnovex.Client.CreditWorker.Guarantee.Item.Balance
         /// </summary>
         /// <param name="rawUrl">The raw url or the Url template parameters for the request.</param>
         /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
-        public BalanceRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/guarantee/{productId}/balance?taxpayer_id={taxpayer_id}", rawUrl)
+        public BalanceRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/guarantee/{productId}/balance{?taxpayer_id}", rawUrl)
         {
         }
         /// <summary>

@@ -37,14 +37,14 @@ namespace IXTEREN.Solnovex.Client.CreditWorker.Products.Item.QualificationReques
         /// </summary>
         /// <param name="pathParameters">The raw url or the Url template parameters for the request.</param>
         /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
-        public QualificationRequestsRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/products/{productId}/qualification-requests?application_id={application_id}", pathParameters) {
+        public QualificationRequestsRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/products/{productId}/qualification-requests{?application_id}", pathParameters) {
         }
         /// <summary>
         /// Instantiates a new <see cref="global::IXTEREN.Solnovex.Client.CreditWorker.Products.Item.QualificationRequests.QualificationRequestsRequestBuilder"/> and sets the default values.
         /// </summary>
         /// <param name="rawUrl">The raw URL to use for the request builder.</param>
         /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
-        public QualificationRequestsRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/products/{productId}/qualification-requests?application_id={application_id}", rawUrl) {
+        public QualificationRequestsRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/credit-worker/products/{productId}/qualification-requests{?application_id}", rawUrl) {
         }
         /// <summary>
         /// Obtém os dados das qualificações salvas.
