@@ -53,6 +53,7 @@ public class AuthorizationTests(StubServer stub)
         Assert.Equal(new Date(2019, 6, 15), bruno.Employee.AdmissionDate);
         Assert.Equal(2800.50, bruno.Products.Single().AvailableBalance);
         Assert.Equal(product, bruno.Products.Single().Authorization.Details.Single().TypeProduct);
+        Assert.DoesNotContain("taxpayer_id", client.CreditWorker.Guarantee[product].Balance.ToGetRequestInformation().URI.Query);
 
         // Job 17: one pending qualification per authorization.
         var requests = client.CreditWorker.Products[product].QualificationRequests;
@@ -60,7 +61,6 @@ public class AuthorizationTests(StubServer stub)
         Assert.Equal(2, pending!.Content!.Count);
         Assert.All(pending.Content, q => Assert.Equal("pending", q.Status.Code));
         Assert.DoesNotContain("application_id", requests.ToGetRequestInformation().URI.Query);
-        Assert.DoesNotContain("taxpayer_id", client.CreditWorker.Guarantee[product].Balance.ToGetRequestInformation().URI.Query);
 
         // Job 18: approve Ana's with a proposal number and application.
         var approved = await requests[ana.Id].Qualify.PutAsync(new SolnovexQualificationApprovalRequest
