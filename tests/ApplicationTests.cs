@@ -25,7 +25,7 @@ public class ApplicationTests(StubServer stub)
     [Fact]
     public async Task PreviewThenApplicationDocumentsAndSignatures()
     {
-        // Job 6: the preview simulates and opens an application.
+        // The preview simulates and opens an application.
         var preview = await client.CreditWorker.Products["fgts-clt"].Preview.PostAsync(new SolnovexSimulationRequest
         {
             RequestedAmount = 1000, NumPayments = 10, InterestRate = 1, FirstPaymentDate = "2027-02-05",
@@ -35,21 +35,21 @@ public class ApplicationTests(StubServer stub)
         var id = int.Parse(preview.Id!);
         var application = client.CreditWorker.Applications[id];
 
-        // Job 7: application data.
+        // Application data.
         var data = await application.PostAsync();
         Assert.Equal(preview.Id, data.Id);
         Assert.Equal("created", data.Status);
         Assert.Equal(1000, data.RequestedAmount);
         Assert.Equal($"{stub.BaseUrl}/credit-worker/applications/{id}/agreement", data.Links.AdditionalData["agreement"]);
 
-        // Job 8: agreement document.
+        // Agreement document.
         var agreement = await Text(await application.Agreement.GetAsync());
         Assert.StartsWith("%PDF-", agreement);
         Assert.Contains($"Contrato de credito - aplicacao {id}", agreement);
         Assert.Contains("Produto: fgts-clt", agreement);
         Assert.Contains("10 x 105.58", agreement);
 
-        // Job 9: timestamp signature.
+        // Timestamp signature.
         var signed = await application.Signatures.PostAsync(new SolnovexTimestampSignatureRequest
         {
             Person = new SolnovexEntityReference { Id = "person-42" },
@@ -59,18 +59,18 @@ public class ApplicationTests(StubServer stub)
         Assert.Equal("signed", signed.Status);
         Assert.False(string.IsNullOrEmpty(signed.Id));
 
-        // Job 10: physical signature upload.
+        // Physical signature upload.
         var scan = new MultipartBody();
         scan.AddOrReplacePart("file", "application/pdf", Encoding.ASCII.GetBytes("%PDF-1.4 scanned"), "scan.pdf");
         var physical = await application.PhysicalSignature.PostAsync(scan);
         Assert.Equal("signed", physical.Status);
 
-        // Job 11: signed agreement names both signatures.
+        // Signed agreement names both signatures.
         var signedAgreement = await Text(await application.SignedAgreement.GetAsync());
         Assert.Contains("Assinatura de person-42 em 2027-01-06T09:30:00", signedAgreement);
         Assert.Contains(@"Assinatura fisica: arquivo scan.pdf \(16 bytes\)", signedAgreement);
 
-        // Job 12: receipt with the status after signing.
+        // Receipt with the status after signing.
         var receipt = await Text(await application.Receipt.GetAsync());
         Assert.Contains($"Recibo - aplicacao {id}", receipt);
         Assert.Contains("Status: signed", receipt);

@@ -22,14 +22,14 @@ public class AuthorizationTests(StubServer stub)
     public async Task AuthorizeThenBalanceQualifyAndFindThePerson()
     {
         const string product = "fgts-flow", company = "12345678000199";
-        // Job 13: consent of the company.
+        // Consent of the company.
         var consent = await client.CreditWorker.Authorization.Permission.PostAsync(new SolnovexAuthorizationPermissionRequest
         {
             TaxpayerId = company, ProductId = product, Name = "Acme Ltda", Email = "rh@acme.test", Mode = "embedded",
         });
         Assert.Equal("success", consent!.Status);
 
-        // Job 14: one worker.
+        // One worker.
         var ana = await client.CreditWorker.Authorization.Dataprev.PostAsync(new SolnovexDataprevAuthorizationRequest
         {
             TaxpayerId = "11122233344", Name = "Ana", AdmissionDate = new Date(2020, 3, 1), Income = 3500,
@@ -39,12 +39,12 @@ public class AuthorizationTests(StubServer stub)
         Assert.Equal(product, ana.Product.Id);
         Assert.Equal("11122233344", ana.TaxpayerId);
 
-        // Job 15: workers by file.
+        // Workers by file.
         var file = await client.CreditWorker.Authorization.File.PostAsync(
             CsvFile(product, "cpf;nome;data_adm;renda\n55566677788;Bruno;15-06-2019;2800.50\n"));
         Assert.Equal("success", file!.Status);
 
-        // Job 16: balance of the company, one entry per authorized worker.
+        // Balance of the company, one entry per authorized worker.
         var balance = await client.CreditWorker.Guarantee[product].Balance.GetAsync(c => c.QueryParameters.TaxpayerId = company);
         Assert.Equal(2, balance!.Content.Count);
         var bruno = balance.Content.Single(l => l.Employee.Name == "Bruno");
@@ -55,14 +55,14 @@ public class AuthorizationTests(StubServer stub)
         Assert.Equal(product, bruno.Products.Single().Authorization.Details.Single().TypeProduct);
         Assert.DoesNotContain("taxpayer_id", client.CreditWorker.Guarantee[product].Balance.ToGetRequestInformation().URI.Query);
 
-        // Job 17: one pending qualification per authorization.
+        // One pending qualification per authorization.
         var requests = client.CreditWorker.Products[product].QualificationRequests;
         var pending = await requests.GetAsync();
         Assert.Equal(2, pending!.Content!.Count);
         Assert.All(pending.Content, q => Assert.Equal("pending", q.Status.Code));
         Assert.DoesNotContain("application_id", requests.ToGetRequestInformation().URI.Query);
 
-        // Job 18: approve Ana's with a proposal number and application.
+        // Approve Ana's with a proposal number and application.
         var approved = await requests[ana.Id].Qualify.PutAsync(new SolnovexQualificationApprovalRequest
         {
             Approved = true, Number = 9001, ApplicationId = "77",
@@ -72,7 +72,7 @@ public class AuthorizationTests(StubServer stub)
         var ofApplication = await requests.GetAsync(c => c.QueryParameters.ApplicationId = "77");
         Assert.Equal("Ana", ofApplication!.Content!.Single().Employee.Name);
 
-        // Job 19: the person by proposal number.
+        // The person by proposal number.
         var person = await client.CreditWorker.Persons[9001].PostAsync();
         Assert.Equal(ana.Id, person!.QualificationId);
         Assert.Equal("Ana", person.Employee.Name);

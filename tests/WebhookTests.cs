@@ -25,11 +25,11 @@ public class WebhookTests(StubServer stub)
     public async Task NotificationsAreAcknowledgedWithTheirContextAndKeys()
     {
         var before = await NotificationCount(client);
-        // Job 20: without a context.
+        // A notification without a context.
         var plain = await Json(await client.CreditWorker.Webhooks.PostAsync(Notification()));
         Assert.Equal(JsonValueKind.Null, plain.GetProperty("context").ValueKind);
         Assert.Equal(["event", "application_id"], plain.GetProperty("keys").EnumerateArray().Select(k => k.GetString()));
-        // Job 21: for a context.
+        // A notification for a context.
         var scoped = await Json(await client.CreditWorker.Webhooks["fgts"].PostAsync(Notification()));
         Assert.Equal("fgts", scoped.GetProperty("context").GetString());
         Assert.Equal(before + 2, await NotificationCount(client));
@@ -39,7 +39,7 @@ public class WebhookTests(StubServer stub)
     public async Task SubscriptionsAreCreatedReplacedAndRemoved()
     {
         var subscriptions = client.CreditWorker.WebhookSubscriptions;
-        // Job 23: create, then replace by the same event types.
+        // Create, then replace by the same event types.
         var created = await subscriptions.PostAsync(new SolnovexWebhookUpsertRequest
         {
             Url = "https://hooks.test/a", Description = "first", EventTypes = ["application.signed", "application.paid"],
@@ -55,12 +55,12 @@ public class WebhookTests(StubServer stub)
         Assert.Equal("https://hooks.test/b", replaced.Url);
         Assert.False(replaced.Active);
 
-        // Job 22: list.
+        // The list holds the replaced subscription.
         var listed = (await subscriptions.GetAsync())!.Single(s => s.Id == created.Id);
         Assert.Equal("https://hooks.test/b", listed.Url);
         Assert.Equal(created.CreatedAt, listed.CreatedAt);
 
-        // Job 24: replace by id.
+        // Replace the subscription by its id.
         var put = await subscriptions[created.Id].PutAsync(new SolnovexWebhookUpsertRequest
         {
             Url = "https://hooks.test/c", Description = "moved", EventTypes = ["person.updated"], Active = true,
@@ -68,7 +68,7 @@ public class WebhookTests(StubServer stub)
         Assert.Equal("moved", put!.Description);
         Assert.Equal(["person.updated"], put.EventTypes);
 
-        // Job 25: remove, and it is gone from the list.
+        // Remove, and it is gone from the list.
         await subscriptions[created.Id].DeleteAsync();
         Assert.DoesNotContain(await subscriptions.GetAsync() ?? [], s => s.Id == created.Id);
     }
